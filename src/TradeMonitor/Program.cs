@@ -14,14 +14,12 @@ namespace TradeMonitor
             Application.EnableVisualStyles();
             // Must be called before any form is created, or Windows Forms throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            new Login();
+            if (new Login().ShowDialog() != DialogResult.OK)
+                return;
 
             GOOD good = new GOOD();
-            // Blocks until this window closes; the dialog appears only afterwards.
-            Application.Run(new TradeMonitor());
             if (good.ShowDialog() == DialogResult.OK)
             {
-               Application.Run(new TradeMonitor());
                Application.Run(new TradeMonitor());
             }
             else
