@@ -81,8 +81,8 @@ namespace TradeMonitor
                 }
                 if (free < 0)
                     return;
-                write(free + 4, provider, 12);
-                write(free + 16, name, 40);
+                writeText(free + 4, provider, 12);
+                writeText(free + 16, name, 40);
                 view.Write(free + 56, bid);
                 view.Write(free + 64, ask);
                 view.Write(free + 72, DateTime.UtcNow.Ticks);
@@ -97,7 +97,7 @@ namespace TradeMonitor
             return Encoding.ASCII.GetString(bytes).TrimEnd('\0');
         }
 
-        private void write(int offset, string value, int length)
+        private void writeText(int offset, string value, int length)
         {
             byte[] bytes = new byte[length];
             Encoding.ASCII.GetBytes(value, 0, Math.Min(value.Length, length), bytes, 0);
