@@ -87,8 +87,11 @@ namespace Com.Lmax.Api
             foreach (string line in File.ReadAllLines("lmax-prices.txt"))
             {
                 string[] fields = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
-                if (fields.Length == 3 && subscribed.Contains(long.Parse(fields[0])) && MarketDataChanged != null)
-                    MarketDataChanged(new OrderBookEvent(long.Parse(fields[0]), Side(fields[1]), Side(fields[2])));
+                if (fields.Length != 3)
+                    continue;
+                long instrumentId = long.Parse(fields[0]);
+                if (subscribed.Contains(instrumentId) && MarketDataChanged != null)
+                    MarketDataChanged(new OrderBookEvent(instrumentId, Side(fields[1]), Side(fields[2])));
             }
             stopped.WaitOne();
         }
