@@ -92,10 +92,12 @@ namespace TradeMonitor
                 {
                     double newbid = -1;
                     double newAsk = -1;
-                    // TryParse sets the value to 0 on failure, so the -1 defaults never reach
-                    // writeSaxo and an unreadable quote is written as 0.
-                    double.TryParse(S, out newbid);
-                    double.TryParse(S2, out newAsk);
+                    // The quote is read as shown, without whitespace; an unreadable one is
+                    // written as -1.
+                    if (!double.TryParse(retVal[valuesEnum.Current.Key].bid, out newbid))
+                        newbid = -1;
+                    if (!double.TryParse(retVal[valuesEnum.Current.Key].ask, out newAsk))
+                        newAsk = -1;
                     MemoryDataProvider.MemoryData.writeSaxo(valuesEnum.Current.Key, newbid, newAsk);
                 }
             }
@@ -137,7 +139,7 @@ namespace TradeMonitor
                         futureContracts = "";
                     }
                     // Each code is followed by "=", giving lists like "A=B=" that initMaps
-                    // searches by substring.
+                    // splits at each "=".
                     futureContracts += _inputCode;
                     futureContracts += "=";
                     break;
@@ -248,10 +250,9 @@ namespace TradeMonitor
                     Buff = new StringBuilder(nChars);
                     SendMessage(thandle, WM_GETTEXT, nChars, Buff);
                     S2 = Buff.ToString();
-                    // IndexOf is a substring test against the "="-joined list, so a child text
-                    // that is only part of a configured code also matches; the S2.Length check
-                    // keeps an empty text from matching every list.
-                    if (rateCodes.IndexOf(S2) != -1 && S2.Length > 0)
+                    // Only a whole configured code matches; the S2.Length check keeps an empty
+                    // text from matching the empty piece after the last "=".
+                    if (rateCodes.Split('=').Contains(S2) && S2.Length > 0)
                     {
                         // For forex rows the sibling after the code label is read and put before
                         // the code, so the key is that sibling's text followed by the code;
@@ -262,15 +263,15 @@ namespace TradeMonitor
                         currency += S2;
                     }
 
-                    if (futureContracts.IndexOf(S2) != -1 && S2.Length > 0)
+                    if (futureContracts.Split('=').Contains(S2) && S2.Length > 0)
                     {
                         currency += S2;
                     }
-                    if (stokCodes.IndexOf(S2) != -1 && S2.Length > 0)
+                    if (stokCodes.Split('=').Contains(S2) && S2.Length > 0)
                     {
                         currency += S2;
                     }
-                    if (cfdContract.IndexOf(S2) != -1 && S2.Length > 0)
+                    if (cfdContract.Split('=').Contains(S2) && S2.Length > 0)
                     {
                         currency += S2;
                     }
@@ -322,7 +323,6 @@ namespace TradeMonitor
         private void loopSaxoWindows(string _parentWindow)
         {
             valueHandle value;
-            value = new valueHandle();
             IntPtr window = IntPtr.Zero;
             // Visits every top-level window whose title equals the given caption, one order window
             // at a time.
@@ -330,12 +330,14 @@ namespace TradeMonitor
             {
                 String currentStr = "";
 
-                // value is made once outside the loop and passed by ref, so handles found in one
-                // order window carry over to the next when that window has no Ask or Bid label.
+                // Each order window starts with no handles, so one without an Ask or Bid label
+                // keeps none of the previous window's.
+                value = new valueHandle();
                 initMaps(sibling, IntPtr.Zero, ref value, ref currentStr);
-                // A window where no configured code was found is stored under the empty-string
-                // key, and a later window with the same key replaces an earlier one.
-                handlesSaxo[currentStr] = value;
+                // A window where no configured code was found is not stored, and a later window
+                // with the same key replaces an earlier one.
+                if (currentStr.Length > 0)
+                    handlesSaxo[currentStr] = value;
                 window = sibling;
             }
         }
