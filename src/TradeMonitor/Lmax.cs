@@ -3,6 +3,7 @@ using Com.Lmax.Api.Account;
 using Com.Lmax.Api.OrderBook;
 using Com.Lmax.Api.Position;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -30,7 +31,7 @@ namespace TradeMonitor
         private string userName;
         public static Lmax lmax = new Lmax();
         private int currentState = 0;
-        public Dictionary<string, currentPrices> currentValues = new Dictionary<string, currentPrices>();
+        public ConcurrentDictionary<string, currentPrices> currentValues = new ConcurrentDictionary<string, currentPrices>();
         private int retryCount = 0;
         private bool Pulse { get; set; }
 
@@ -81,9 +82,9 @@ namespace TradeMonitor
             serverUrl = url;
 
             int myCount = 0;
-            // Polls up to 50 times at 2 s each, which is 100 s at most, for LoginCallback to set
-            // status. If time runs out, isConnected is still returned and the state goes back to
-            // 0.
+            // Polls up to 50 times at 2 s each, which is 100 s at most, for LoginCallback or a
+            // failure to set status. If time runs out, isConnected is still returned and the state
+            // goes back to 0.
             while (!status && (myCount < 50))
             {
                 // Wait for lmax to start 100 secend max
@@ -109,9 +110,10 @@ namespace TradeMonitor
 
         public double currentAsk(string instrumentID)
         {
-            if (currentValues.ContainsKey(instrumentID))
+            currentPrices prices;
+            if (currentValues.TryGetValue(instrumentID, out prices))
             {
-                return (double)currentValues[instrumentID].Ask;
+                return (double)prices.Ask;
             }
             // -1 marks an instrument with no quote yet.
             return -1;
@@ -119,20 +121,23 @@ namespace TradeMonitor
 
         public double currentBid(string instrumentID)
         {
-            if (currentValues.ContainsKey(instrumentID))
+            currentPrices prices;
+            if (currentValues.TryGetValue(instrumentID, out prices))
             {
-                return (double)currentValues[instrumentID].Bid;
+                return (double)prices.Bid;
             }
             return -1;
         }
 
         /// <summary>
-        /// Failures are swallowed, and failedFunction is not used.
+        /// A failure is written to the console and ends connectThread's wait for the login.
         /// </summary>
         public static OnFailure FailureCallback(string failedFunction)
         {
             return delegate (FailureResponse failureResponse)
             {
+                Console.Out.WriteLine("failed to {0}", failedFunction);
+                status = true;
             };
         }
 
@@ -142,9 +147,9 @@ namespace TradeMonitor
 
         private static decimal GetBestPrice(List<PricePoint> prices)
         {
-            // The first entry is taken as the best price. An empty side gives 0, and that 0 is
-            // written to the store like a real price.
-            return ((prices.Count != 0) ? prices[0].Price : 0);
+            // The first entry is taken as the best price. An empty side gives -1, the mark of no
+            // quote.
+            return ((prices.Count != 0) ? prices[0].Price : -1);
         }
 
         public int getState()
@@ -271,11 +276,7 @@ namespace TradeMonitor
                     Ask = askDecimal,
                     Bid = bidDecimal
                 };
-                if (currentValues.ContainsKey(pair))
-                {
-                    currentValues.Remove(pair);
-                }
-                currentValues.Add(pair, lmaxPrices);
+                currentValues[pair] = lmaxPrices;
                 MemoryDataProvider.MemoryData.writeLmax(pair, (double)bidDecimal, (double)askDecimal);
             }
         }
@@ -339,6 +340,10 @@ namespace TradeMonitor
 
         public void StopLmax()
         {
+            if (heartBreakTimer != null)
+            {
+                heartBreakTimer.Dispose();
+            }
             if (this.session != null)
             {
                 this.session.Stop();

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Threading;
+using Com.Lmax.Api.OrderBook;
 using Xunit;
 
 namespace TradeMonitor.Tests
@@ -23,12 +25,19 @@ namespace TradeMonitor.Tests
             Assert.Equal(1.0841, Lmax.lmax.currentBid("EURUSD"));
             Assert.Equal(1.2652, Lmax.lmax.currentAsk("GBPUSD"));
             Assert.Equal(151.20, Lmax.lmax.currentBid("USDJPY"));
-            Assert.Equal(0, Lmax.lmax.currentAsk("USDJPY"));
+            Assert.Equal(-1, Lmax.lmax.currentAsk("USDJPY"));
             Assert.Equal(-1, Lmax.lmax.currentBid("AUDUSD"));
             var record = Helpers.SharedRecord("Lmax", "USDJPY");
             Assert.Equal(1, record.State);
             Assert.Equal(151.20, record.Bid);
-            Assert.Equal(0, record.Ask);
+            Assert.Equal(-1, record.Ask);
+
+            // Quotes keep coming on the feed's thread while the main window reads them.
+            var quote = new OrderBookEvent(4001, new List<PricePoint> { new PricePoint(1.0841m) }, new List<PricePoint> { new PricePoint(1.0843m) });
+            var feed = new Thread(() => { for (int i = 0; i < 20000; i++) Lmax.lmax.MarketDataUpdate(quote); });
+            feed.Start();
+            while (feed.IsAlive)
+                Assert.Equal(1.0841, Lmax.lmax.currentBid("EURUSD"));
 
             Lmax.lmax.StopLmax();
             Assert.Equal(2, Helpers.SharedRecord("Lmax", "EURUSD").State);
