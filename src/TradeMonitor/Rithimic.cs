@@ -106,8 +106,11 @@ namespace TradeMonitor
                 closeConnection();
 
             engine = null;
-            // Reset before login so that products from an earlier session are not kept.
+            // Reset before login so that products from an earlier session are not kept, and
+            // getInstruments loads them again.
             rithmicProducts = new List<RefDataInfo>();
+            InstrumentsCount = 0;
+            InstrumentsLoaded = 0;
 
             engineparams.AdmCnnctPt = Settings.LocalSetting.rithmicSettings.amdcnctPt;
             engineparams.AppName = Settings.LocalSetting.rithmicSettings.appName;
@@ -130,10 +133,13 @@ namespace TradeMonitor
             
                 // The same user and password are sent for both connection points.
                 engine.login(callbacks, user, password, Settings.LocalSetting.MdConnectionPoint, user, password, Settings.LocalSetting.TsConnectionPoint, string.Empty, string.Empty);
-                // Blocks the calling thread, polling once a second, until the callbacks report
-                // market-data login.
+                // Blocks the calling thread, polling once a second for 100 s at most, until the
+                // callbacks report market-data login.
+                int waited = 0;
                 while (!callbacks.LoggedIntoMd)
                 {
+                    if (++waited > 100)
+                        throw new TimeoutException("no market-data login");
                     Thread.Sleep(1000);
                 }
                 isConnected = true;
@@ -146,8 +152,8 @@ namespace TradeMonitor
             }
             catch (Exception ex)
             {
-                // Errors are only written to the console; if one occurs before the wait ends,
-                // isConnected stays false.
+                // Errors, and a login not reported in time, are only written to the console; if
+                // one occurs before the wait ends, isConnected stays false.
                 Console.Out.WriteLine("exception : {0}", ex.Message);
             }
         }

@@ -87,11 +87,14 @@ namespace com.omnesys.rapi
         }
 
         /// <summary>
-        /// The market-data login is reported through the callbacks on another thread.
+        /// The market-data login is reported through the callbacks on another thread, when there is
+        /// a market-data connection point to log in to.
         /// </summary>
         public void login(RCallbacks oCallbacks, string sMdUser, string sMdPassword, string sMdCnnctPt, string sTsUser, string sTsPassword, string sTsCnnctPt, string sPnlCnnctPt, string sIhCnnctPt)
         {
             callbacks = oCallbacks;
+            if (string.IsNullOrEmpty(sMdCnnctPt))
+                return;
             Thread alert = new Thread(() => oCallbacks.Alert(new AlertInfo { ConnectionId = ConnectionId.MarketData, AlertType = AlertType.LoginComplete }));
             alert.IsBackground = true;
             alert.Start();

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,6 +43,23 @@ namespace TradeMonitor.Tests
         }
 
         [Fact]
+        public void ALoginNeverReportedIsGivenUpAfterTheWait()
+        {
+            string connectionPoint = Settings.LocalSetting.MdConnectionPoint;
+            Settings.LocalSetting.MdConnectionPoint = "";
+            Settings.LocalSetting.rithmicSubscriptions = new List<Settings.rithmicSubscription> { new Settings.rithmicSubscription { exchange = "CME", symbol = "ESZ6" } };
+            try
+            {
+                Assert.True(Task.Run(() => Rithimic.rithimic.startRithmic("trader", "secret")).Wait(150000));
+            }
+            finally
+            {
+                Settings.LocalSetting.MdConnectionPoint = connectionPoint;
+            }
+            Assert.True(Rithimic.rithimic.currentvalues == null || Rithimic.rithimic.currentvalues.Count == 0);
+        }
+
+        [Fact]
         public void SearchAddAndDeleteSaveTheSubscriptions()
         {
             Settings.LocalSetting.rithmicSubscriptions = new List<Settings.rithmicSubscription>();
@@ -65,6 +83,11 @@ namespace TradeMonitor.Tests
                 Helpers.Handler(search, "button1_Click");
             }
             Assert.Equal(new[] { "ESZ6", "NQZ6" }, Settings.Load().rithmicSubscriptions.Select(s => s.symbol).OrderBy(s => s));
+
+            // A reconnect loads the products again.
+            Rithimic.rithimic.startRithmic("", "");
+            Rithimic.rithimic.getInstruments();
+            Assert.Equal(4, Rithimic.rithimic.rithmicProducts.Count);
 
             using (var products = new RithmicProducts())
             {
