@@ -14,12 +14,15 @@ namespace TradeMonitor
             Application.EnableVisualStyles();
             // Must be called before any form is created, or Windows Forms throws.
             Application.SetCompatibleTextRenderingDefault(false);
-            if (new Login().ShowDialog() != DialogResult.OK)
+            Login login = new Login();
+            if (login.ShowDialog() != DialogResult.OK)
                 return;
+            login.Dispose();
 
             GOOD good = new GOOD();
             if (good.ShowDialog() == DialogResult.OK)
             {
+               good.Dispose();
                Application.Run(new TradeMonitor());
             }
             else

@@ -375,6 +375,7 @@ namespace TradeMonitor
 
         private void pingSender_Complete2(object sender, PingCompletedEventArgs e)
         {
+            ((Ping)sender).Dispose();
             if (e.Cancelled)
             {
                 this.label1.Text = this.label1.Text + "";
