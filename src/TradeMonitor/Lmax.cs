@@ -16,8 +16,8 @@ namespace TradeMonitor
     /// </summary>
     class Lmax
     {
-        private const long GBP_USD_INSTRUMENT_ID = 4001L;
-        private Timer heartBreakTimer;
+        private const long EUR_USD_INSTRUMENT_ID = 4001L;
+        private Timer heartbeatTimer;
         private Dictionary<long, string> instrumentIDs;
         private bool isConnected;
         private DateTime lastEvent;
@@ -173,7 +173,7 @@ namespace TradeMonitor
             }
             else
             {
-                instrumentIDs.Add(GBP_USD_INSTRUMENT_ID, "EURUSD");
+                instrumentIDs.Add(EUR_USD_INSTRUMENT_ID, "EURUSD");
                 instrumentIDs.Add(4004L, "USDJPY");
                 instrumentIDs.Add(4007L, "AUDUSD");
                 instrumentIDs.Add(4002L, "GBPUSD");
@@ -248,15 +248,15 @@ namespace TradeMonitor
             currentState = 3;
             // A reconnect runs this callback again, so the old timer is disposed and timers do not
             // pile up.
-            if (heartBreakTimer != null)
+            if (heartbeatTimer != null)
             {
-                heartBreakTimer.Dispose();
+                heartbeatTimer.Dispose();
             }
             TimerCallback timerDelegate = OnPulse;
             // First tick fires at once (due time 0), then every 179968 ms, just under three
             // minutes. Each tick sends a heartbeat only while Pulse is true, so one failed
             // heartbeat stops the requests until Pulse is set again.
-            heartBreakTimer = new Timer(timerDelegate, null, 0, 179968);
+            heartbeatTimer = new Timer(timerDelegate, null, 0, 179968);
             session.Start();
         }
 
@@ -340,9 +340,9 @@ namespace TradeMonitor
 
         public void StopLmax()
         {
-            if (heartBreakTimer != null)
+            if (heartbeatTimer != null)
             {
-                heartBreakTimer.Dispose();
+                heartbeatTimer.Dispose();
             }
             if (this.session != null)
             {
@@ -350,7 +350,7 @@ namespace TradeMonitor
                 // Store entries for the "Lmax" provider are closed only when a session existed.
                 MemoryDataProvider.MemoryData.closeByProvider("Lmax");
             }
-            MemoryDataProvider memoryDataProvider = new MemoryDataProvider();
+            new MemoryDataProvider();
         }
     }
 }
