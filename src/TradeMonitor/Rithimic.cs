@@ -82,7 +82,6 @@ namespace TradeMonitor
                 return;
             }
             InstrumentByUnderlyingInfo underlying = new InstrumentByUnderlyingInfo();
-            OptionListInfo optionListInfo = new OptionListInfo();
             engine.getInstrumentByUnderlying("", "", "", underlying);
         }
 
@@ -147,7 +146,7 @@ namespace TradeMonitor
                 // subscribed.
                 if (Settings.LocalSetting.rithmicSubscriptions != null)
                     foreach (var instr in Settings.LocalSetting.rithmicSubscriptions)
-                        engine.subscribe(instr.exchange, instr.symbol, (SubscriptionFlags)4, null);
+                        engine.subscribe(instr.exchange, instr.symbol, SubscriptionFlags.Best, null);
 
             }
             catch (Exception ex)

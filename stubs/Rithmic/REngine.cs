@@ -39,10 +39,6 @@ namespace com.omnesys.rapi
         public List<RefDataInfo> Instruments { get; set; }
     }
 
-    public class OptionListInfo
-    {
-    }
-
     public class BestQuoteInfo
     {
         public string Exchange { get; set; }
