@@ -28,9 +28,6 @@ namespace TradeMonitor
 
             timer1.Enabled = true;
 
-            string Exch = cbExchange.Text;
-            string symb = tbSymbol.Text;
-
             ThreadStart startthread = new ThreadStart(() => search());
 
             searchThread = new Thread(startthread);

@@ -67,23 +67,23 @@ namespace TradeMonitor
             }
             var valuesEnum = handlesSaxo.GetEnumerator();
             var retVal = new Dictionary<string, valueMap>();
-            string S, S1 = "";
-            string S2 = "";
+            string bidText;
+            string askText = "";
             int nChars = 128;
             while (valuesEnum.MoveNext())
             {
-                StringBuilder Buff = new StringBuilder(nChars);
-                StringBuilder Buff1 = new StringBuilder(nChars);
+                StringBuilder askBuffer = new StringBuilder(nChars);
+                StringBuilder bidBuffer = new StringBuilder(nChars);
                 // WM_GETTEXT copies at most nChars characters including the terminator, so longer
                 // field text is cut to 127 characters.
-                SendMessage(valuesEnum.Current.Value.askHandle, WM_GETTEXT, nChars, Buff);
-                S2 = Buff.ToString();
-                SendMessage(valuesEnum.Current.Value.bidHandle, WM_GETTEXT, nChars, Buff1);
-                S = Buff1.ToString();
+                SendMessage(valuesEnum.Current.Value.askHandle, WM_GETTEXT, nChars, askBuffer);
+                askText = askBuffer.ToString();
+                SendMessage(valuesEnum.Current.Value.bidHandle, WM_GETTEXT, nChars, bidBuffer);
+                bidText = bidBuffer.ToString();
                 retVal[valuesEnum.Current.Key] = new valueMap
                 {
-                    ask = System.Text.RegularExpressions.Regex.Replace(S2, @"\s", ""),
-                    bid = System.Text.RegularExpressions.Regex.Replace(S, @"\s", "")
+                    ask = System.Text.RegularExpressions.Regex.Replace(askText, @"\s", ""),
+                    bid = System.Text.RegularExpressions.Regex.Replace(bidText, @"\s", "")
                 };
 
                 // Shared memory is written only when it has been set up; the returned dictionary
@@ -104,7 +104,7 @@ namespace TradeMonitor
             return retVal;
         }
 
-        private void GetRatesSaxoByCode(string _rateCode, out string S)
+        private void GetRatesSaxoByCode(string _rateCode, out string rates)
         {
             if (!initialized)
             {
@@ -114,19 +114,19 @@ namespace TradeMonitor
             if (handlesSaxo.ContainsKey(_rateCode))
             {
                 valueHandle rateHandles = handlesSaxo[_rateCode];
-                string S1 = "";
+                string askText = "";
                 int nChars = 128;
-                StringBuilder Buff = new StringBuilder(nChars);
-                StringBuilder Buff1 = new StringBuilder(nChars);
-                SendMessage(rateHandles.askHandle, WM_GETTEXT, nChars, Buff);
-                S1 = Buff.ToString();
-                SendMessage(rateHandles.bidHandle, WM_GETTEXT, nChars, Buff1);
+                StringBuilder askBuffer = new StringBuilder(nChars);
+                StringBuilder bidBuffer = new StringBuilder(nChars);
+                SendMessage(rateHandles.askHandle, WM_GETTEXT, nChars, askBuffer);
+                askText = askBuffer.ToString();
+                SendMessage(rateHandles.bidHandle, WM_GETTEXT, nChars, bidBuffer);
 
                 // Output format is code!bid!ask! followed by a newline, or an empty string when
                 // the code has no stored handles.
-                fullText += _rateCode + "!" + Buff1.ToString() + "!" + S1 + "!\n";
+                fullText += _rateCode + "!" + bidBuffer.ToString() + "!" + askText + "!\n";
             }
-            S = fullText;
+            rates = fullText;
         }
 
         private void initCode(string _inputCode, int codeType = 0, bool deleteExists = false)
@@ -177,7 +177,6 @@ namespace TradeMonitor
         {
             rateCodes = "";
 
-            var settings = new Settings();
             foreach (var si in Settings.LocalSetting.SaxoInstruments.Where(si => si.InstrumentType == "FRX"))
             {
                 addRates(si.Name);
@@ -237,8 +236,8 @@ namespace TradeMonitor
         {
             IntPtr thandle = FindWindowEx(_parentWND, _prevChildWND, null, null);
             StringBuilder FullText1 = new StringBuilder(128);
-            string S1 = "";
-            string S2 = "";
+            string nextText = "";
+            string childText = "";
             int nChars = 128;
             StringBuilder Buff = new StringBuilder(nChars);
             const string ASK_WINDOW = "Ask:";
@@ -249,31 +248,31 @@ namespace TradeMonitor
                 {
                     Buff = new StringBuilder(nChars);
                     SendMessage(thandle, WM_GETTEXT, nChars, Buff);
-                    S2 = Buff.ToString();
-                    // Only a whole configured code matches; the S2.Length check keeps an empty
-                    // text from matching the empty piece after the last "=".
-                    if (rateCodes.Split('=').Contains(S2) && S2.Length > 0)
+                    childText = Buff.ToString();
+                    // Only a whole configured code matches; the childText.Length check keeps an
+                    // empty text from matching the empty piece after the last "=".
+                    if (rateCodes.Split('=').Contains(childText) && childText.Length > 0)
                     {
                         // For forex rows the sibling after the code label is read and put before
                         // the code, so the key is that sibling's text followed by the code;
                         // futures, stock and CFD keys are the code text alone.
                         SendMessage(GetWindow(thandle, GW_HWNDNEXT), WM_GETTEXT, nChars, Buff);
-                        S1 = Buff.ToString();
-                        currency += S1;
-                        currency += S2;
+                        nextText = Buff.ToString();
+                        currency += nextText;
+                        currency += childText;
                     }
 
-                    if (futureContracts.Split('=').Contains(S2) && S2.Length > 0)
+                    if (futureContracts.Split('=').Contains(childText) && childText.Length > 0)
                     {
-                        currency += S2;
+                        currency += childText;
                     }
-                    if (stokCodes.Split('=').Contains(S2) && S2.Length > 0)
+                    if (stokCodes.Split('=').Contains(childText) && childText.Length > 0)
                     {
-                        currency += S2;
+                        currency += childText;
                     }
-                    if (cfdContract.Split('=').Contains(S2) && S2.Length > 0)
+                    if (cfdContract.Split('=').Contains(childText) && childText.Length > 0)
                     {
-                        currency += S2;
+                        currency += childText;
                     }
                 }
 
@@ -323,7 +322,6 @@ namespace TradeMonitor
         private void loopSaxoWindows(string _parentWindow)
         {
             valueHandle value;
-            IntPtr window = IntPtr.Zero;
             // Visits every top-level window whose title equals the given caption, one order window
             // at a time.
             for (IntPtr sibling = FindWindowEx(IntPtr.Zero, IntPtr.Zero, null, _parentWindow); sibling.ToInt32() != 0; sibling = FindWindowEx(IntPtr.Zero, sibling, null, _parentWindow))
@@ -338,7 +336,6 @@ namespace TradeMonitor
                 // with the same key replaces an earlier one.
                 if (currentStr.Length > 0)
                     handlesSaxo[currentStr] = value;
-                window = sibling;
             }
         }
 
